@@ -1,0 +1,18 @@
+namespace InterpretingControl
+{
+    #region enums
+
+
+    /// <summary>
+    /// Command that moves the panel between MainState values; None means no change.
+    /// </summary>
+    public enum CommandType
+    {
+        None,
+        Disable,
+        Enable,
+        Pause
+    }
+
+    #endregion
+}
