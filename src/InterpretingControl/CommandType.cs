@@ -1,8 +1,5 @@
 namespace InterpretingControl
 {
-    #region enums
-
-
     /// <summary>
     /// Command that moves the panel between MainState values; None means no change.
     /// </summary>
@@ -13,6 +10,4 @@ namespace InterpretingControl
         Enable,
         Pause
     }
-
-    #endregion
 }
