@@ -7,7 +7,5 @@ namespace InterpretingControl
         /// sessions.
         /// </summary>
         public const string STSSessionName = "STSDelegates";
-
-
     }
 }
